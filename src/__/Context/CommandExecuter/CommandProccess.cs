@@ -1,0 +1,50 @@
+using System;
+using System.Reflection;
+using CustomBll;
+using System.Configuration;
+using GB.Logger.LogOperation;
+using System.Web;
+
+namespace Context.CommandExecuter
+{
+    public class CommandProccess
+    {
+        static string path = ConfigurationManager.AppSettings["CustomDllDir"].ToString();
+        /// <summary>
+        /// 执行命令
+        /// </summary>
+        /// <param name="context"></param>
+        public static void Execute(IContext context)
+        {
+            try
+            {
+                //指定程序集
+                Assembly assemblyt = Assembly.LoadFrom(HttpContext.Current.Server.MapPath(path));
+                //获取类型数组
+                Type[] types = assemblyt.GetTypes();
+                bool isFind=false;
+                foreach (Type type in types)//遍历每个类
+                {
+                    if (type.Name.Equals(context.GetActionId()))
+                    {
+                        //创建实例
+                        IBll aobj = Activator.CreateInstance(type) as IBll;
+                        context.WriteToResult(aobj.Operation(context.GetParameters()));
+                        isFind = true;
+                        break;
+                    }
+                }
+
+                if (!isFind)
+                {
+                    throw new Exception("ActionId [" + context.GetActionId() + "] is not found");
+                }
+            }
+            catch (Exception ex)
+            {
+                LogOperationWriter.Info(ex.Message, "CommandProccess");
+            }
+
+        }
+    }
+}
