@@ -1,0 +1,9 @@
+using CommonData;
+
+namespace CustomBll
+{
+    public interface IBll
+    {
+        JsonResponseData Operation(System.Collections.Hashtable parameters);
+    }
+}

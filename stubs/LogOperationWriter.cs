@@ -1,0 +1,17 @@
+// Stand-in for the maker's GB.Logger library: appends one line a call to App_Data/log.txt under the site root.
+using System;
+using System.IO;
+using System.Web;
+
+namespace GB.Logger.LogOperation
+{
+    public static class LogOperationWriter
+    {
+        public static void Info(string message, string source)
+        {
+            string dir = Path.Combine(HttpRuntime.AppDomainAppPath, "App_Data");
+            Directory.CreateDirectory(dir);
+            File.AppendAllText(Path.Combine(dir, "log.txt"), DateTime.Now.ToString("s") + " " + source + " " + message + Environment.NewLine);
+        }
+    }
+}
