@@ -7,11 +7,16 @@ namespace GB.Logger.LogOperation
 {
     public static class LogOperationWriter
     {
+        static readonly object sync = new object();
+
         public static void Info(string message, string source)
         {
             string dir = Path.Combine(HttpRuntime.AppDomainAppPath, "App_Data");
             Directory.CreateDirectory(dir);
-            File.AppendAllText(Path.Combine(dir, "log.txt"), DateTime.Now.ToString("s") + " " + source + " " + message + Environment.NewLine);
+            lock (sync)
+            {
+                File.AppendAllText(Path.Combine(dir, "log.txt"), DateTime.Now.ToString("s") + " " + source + " " + message + Environment.NewLine);
+            }
         }
     }
 }
