@@ -43,6 +43,10 @@ namespace Context.CommandExecuter
             catch (Exception ex)
             {
                 LogOperationWriter.Info(ex.Message, "CommandProccess");
+                if (!(ex is System.Threading.ThreadAbortException))
+                {
+                    context.WriteFailureToResult(ex.Message);
+                }
             }
 
         }
