@@ -7,6 +7,7 @@ namespace Context
 {
     public abstract class IContext
     {
+        [System.ThreadStatic]
         private static CoreRequest _request;
         public abstract string GetActionId();
         public abstract System.Collections.Hashtable GetParameters();
