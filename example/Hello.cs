@@ -1,4 +1,4 @@
-// The caller's part: an example custom business DLL, built into src/__/Web/bin/CustomBll.dll.
+// The caller's part: an example custom business DLL, built into src/Web/bin/CustomBll.dll.
 using CommonData;
 using CustomBll;
 
