@@ -19,17 +19,17 @@ namespace Context.CommandExecuter
             try
             {
                 //指定程序集
-                Assembly assemblyt = Assembly.LoadFrom(HttpContext.Current.Server.MapPath(path));
+                Assembly assembly = Assembly.LoadFrom(HttpContext.Current.Server.MapPath(path));
                 //获取类型数组
-                Type[] types = assemblyt.GetTypes();
+                Type[] types = assembly.GetTypes();
                 bool isFind=false;
                 foreach (Type type in types)//遍历每个类
                 {
                     if (type.Name.Equals(context.GetActionId()))
                     {
                         //创建实例
-                        IBll aobj = Activator.CreateInstance(type) as IBll;
-                        context.WriteToResult(aobj.Operation(context.GetParameters()));
+                        IBll bll = Activator.CreateInstance(type) as IBll;
+                        context.WriteToResult(bll.Operation(context.GetParameters()));
                         isFind = true;
                         break;
                     }
