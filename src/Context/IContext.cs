@@ -1,5 +1,4 @@
 using CommonData;
-using GB.Logger.LogOperation;
 using System.Web;
 using GB.JsonHelper;
 
